@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace VmApp
+{
+    public partial class FormKis : Form
+    {
+        public FormKis()
+        {
+            InitializeComponent();
+        }
+    }
+}
