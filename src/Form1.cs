@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Net.Mime;
@@ -73,7 +74,7 @@ namespace VmApp
             foreach (JToken token in productsArray)
             {
                 JObject jobj = (JObject)token;
-                string remote_file = "https://bridelin-img.zalnedor.example/Goods/" + jobj["filE_NM"].ToString();
+                string remote_file = ConfigurationManager.AppSettings["ImageUrl"] + jobj["filE_NM"].ToString();
                 string local_file = product_images + @"\" + jobj["filE_NM"].ToString();
                 if (!File.Exists(local_file))
                 {
@@ -166,6 +167,8 @@ namespace VmApp
             panel1.Controls.Add(formSetting);
             formSetting.Hide();
 
+            formUart1 = new FormUart();
+            formUart1.sendCommand += new FormUart.sendCommandDele(Form1_sendCommand);
         }
 
         private string OutProductNo = "";
