@@ -219,6 +219,7 @@ namespace VmApp
             }
             else if (cmd.Equals("GO_FRONT"))
             {
+                formSetting.Hide();
                 formMainPage.Hide();
                 formFrontPage.Show();
                 formProductPage.Hide();

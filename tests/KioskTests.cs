@@ -175,6 +175,7 @@ public class KioskTests : IDisposable
         Assert.True(Page("formSetting").Visible);
         Click(Page("formSetting"), "btnBack");
         Assert.True(Page("formFrontPage").Visible);
+        Assert.False(Page("formSetting").Visible);
         Click(topMenu, "btnSetting");
         Click(Page("formSetting"), "btnExit");
         Pump(() => !form1.Visible);

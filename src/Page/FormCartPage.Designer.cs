@@ -28,17 +28,17 @@ namespace VmApp.Page
             // 
             this.listBox1.Location = new System.Drawing.Point(40, 40);
             this.listBox1.Name = "listBox1";
-            this.listBox1.Size = new System.Drawing.Size(1000, 1300);
+            this.listBox1.Size = new System.Drawing.Size(1000, 800);
             // 
             // lblTotal
             // 
-            this.lblTotal.Location = new System.Drawing.Point(40, 1380);
+            this.lblTotal.Location = new System.Drawing.Point(40, 860);
             this.lblTotal.Name = "lblTotal";
             this.lblTotal.Size = new System.Drawing.Size(1000, 80);
             // 
             // btnClear
             // 
-            this.btnClear.Location = new System.Drawing.Point(40, 1500);
+            this.btnClear.Location = new System.Drawing.Point(40, 960);
             this.btnClear.Name = "btnClear";
             this.btnClear.Size = new System.Drawing.Size(300, 150);
             this.btnClear.Text = "비우기";
@@ -46,7 +46,7 @@ namespace VmApp.Page
             // 
             // btnPay
             // 
-            this.btnPay.Location = new System.Drawing.Point(390, 1500);
+            this.btnPay.Location = new System.Drawing.Point(390, 960);
             this.btnPay.Name = "btnPay";
             this.btnPay.Size = new System.Drawing.Size(300, 150);
             this.btnPay.Text = "결제";
@@ -54,7 +54,7 @@ namespace VmApp.Page
             // 
             // btnBack
             // 
-            this.btnBack.Location = new System.Drawing.Point(740, 1500);
+            this.btnBack.Location = new System.Drawing.Point(740, 960);
             this.btnBack.Name = "btnBack";
             this.btnBack.Size = new System.Drawing.Size(300, 150);
             this.btnBack.Text = "뒤로";

@@ -25,12 +25,12 @@ namespace VmApp.Page
             // 
             this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-            this.flowLayoutPanel1.Size = new System.Drawing.Size(1080, 1680);
+            this.flowLayoutPanel1.Size = new System.Drawing.Size(1080, 1100);
             this.flowLayoutPanel1.AutoScroll = true;
             // 
             // btnCart
             // 
-            this.btnCart.Location = new System.Drawing.Point(0, 1696);
+            this.btnCart.Location = new System.Drawing.Point(0, 1110);
             this.btnCart.Name = "btnCart";
             this.btnCart.Size = new System.Drawing.Size(1080, 120);
             this.btnCart.Text = "장바구니";

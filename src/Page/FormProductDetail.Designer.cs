@@ -27,28 +27,28 @@ namespace VmApp.Page
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Location = new System.Drawing.Point(190, 100);
+            this.pictureBox1.Location = new System.Drawing.Point(290, 40);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(700, 700);
+            this.pictureBox1.Size = new System.Drawing.Size(500, 500);
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             // 
             // lblName
             // 
-            this.lblName.Location = new System.Drawing.Point(0, 850);
+            this.lblName.Location = new System.Drawing.Point(0, 580);
             this.lblName.Name = "lblName";
             this.lblName.Size = new System.Drawing.Size(1080, 80);
             this.lblName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblPrice
             // 
-            this.lblPrice.Location = new System.Drawing.Point(0, 950);
+            this.lblPrice.Location = new System.Drawing.Point(0, 680);
             this.lblPrice.Name = "lblPrice";
             this.lblPrice.Size = new System.Drawing.Size(1080, 80);
             this.lblPrice.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // btnAddCart
             // 
-            this.btnAddCart.Location = new System.Drawing.Point(140, 1300);
+            this.btnAddCart.Location = new System.Drawing.Point(140, 800);
             this.btnAddCart.Name = "btnAddCart";
             this.btnAddCart.Size = new System.Drawing.Size(380, 150);
             this.btnAddCart.Text = "장바구니 담기";
@@ -56,7 +56,7 @@ namespace VmApp.Page
             // 
             // btnBack
             // 
-            this.btnBack.Location = new System.Drawing.Point(560, 1300);
+            this.btnBack.Location = new System.Drawing.Point(560, 800);
             this.btnBack.Name = "btnBack";
             this.btnBack.Size = new System.Drawing.Size(380, 150);
             this.btnBack.Text = "뒤로";
