@@ -44,11 +44,10 @@ public class KioskTests : IDisposable
     }
 
     // Program.Main처럼 Form1을 띄운다 (Load)
-    private Form1 Start()
+    private void Start()
     {
         form1 = new Form1();
         form1.Show();
-        return form1;
     }
 
     private Form Page(string name)
@@ -61,10 +60,9 @@ public class KioskTests : IDisposable
         return Get<RichTextBox>(Get<FormLog>(form1, "formLog"), "richTextBox1").Text;
     }
 
-    // 앞화면 -> 제품 -> 상세 -> 장바구니 담기 -> 장바구니 화면
+    // 제품리스트 -> 상세 -> 장바구니 담기 -> 장바구니 화면
     private void AddToCart(int tile)
     {
-        Click(Page("formFrontPage"), "btnStart");
         ((Button)Page("formMainPage").Controls.Find("flowLayoutPanel1", true)[0].Controls[tile]).PerformClick();
         Click(Page("formProductPage"), "btnAddCart");
         Pump(() => Page("formCartPage").Visible);
@@ -147,6 +145,7 @@ public class KioskTests : IDisposable
     public void AddToCart_ReachesCartWithItemsAndTotal()
     {
         Start();
+        Click(Page("formFrontPage"), "btnStart");
         AddToCart(1);
         Click(Page("formCartPage"), "btnBack");
         AddToCart(2);
@@ -158,6 +157,7 @@ public class KioskTests : IDisposable
     public void CartClear_EmptiesCart_BackShowsList()
     {
         Start();
+        Click(Page("formFrontPage"), "btnStart");
         AddToCart(0);
         Click(Page("formCartPage"), "btnClear");
         Assert.Empty(Get<List<Product>>(form1, "listCart"));
@@ -201,6 +201,7 @@ public class KioskTests : IDisposable
     public void DeclinedPayment_ReturnsToProductList()
     {
         Start();
+        Click(Page("formFrontPage"), "btnStart");
         AddToCart(0);
         Click(Page("formCartPage"), "btnPay");
         Pump(() => Page("formMainPage").Visible);
@@ -212,6 +213,7 @@ public class KioskTests : IDisposable
     public void PayWithEmptyCart_DoesNothing()
     {
         Start();
+        Click(Page("formFrontPage"), "btnStart");
         Click(Page("formMainPage"), "btnCart");
         Click(Page("formCartPage"), "btnPay");
         Assert.True(Page("formCartPage").Visible);
@@ -238,6 +240,7 @@ public class KioskTests : IDisposable
     {
         Start();
         AxKisPosAgent.Approve = true;
+        Click(Page("formFrontPage"), "btnStart");
         AddToCart(1);
         Click(Page("formCartPage"), "btnPay");
         Pump(() => Page("formOutProductProcess").Visible);
