@@ -211,6 +211,7 @@ namespace VmApp
             {
                 formFrontPage.Hide();
                 formMainPage.Show();
+                formProductPage.Hide();
                 formGoCartPage.Hide();
                 formCartPage.Hide();
                 formPayProcess.Hide();
@@ -280,9 +281,16 @@ namespace VmApp
 
                     nType = "D1";
                     
+                    // 결제금액 : 장바구니 합계 (부가세 포함)
+                    int total = 0;
+                    foreach (Product prd in listCart)
+                    {
+                        total += prd.Price;
+                    }
+
                     KisItem ki = new KisItem();
-                    ki.inTranAmt = "1004";
-                    ki.inVatAmt = "96";
+                    ki.inTranAmt = total.ToString();
+                    ki.inVatAmt = (total / 11).ToString();
                     ki.inSvcAmt = "0";
                     ki.inInstallment = "00";
                     ki.inOrgAuthDate = "";
@@ -339,10 +347,14 @@ namespace VmApp
 
                 if (listCart.Count > 0)
                 {
-                    int productIdx = listCart[0].Idx + 1;
-                    formLog.WriteLog("제품반출요청 " + productIdx.ToString());
-                    formUart1.ProductOut(productIdx);
+                    foreach (Product prd in listCart)
+                    {
+                        int productIdx = prd.Idx;
+                        formLog.WriteLog("제품반출요청 " + productIdx.ToString());
+                        formUart1.ProductOut(productIdx);
+                    }
                     formUart1.SetMonitorStatus(true);
+                    listCart.Clear();
                 }
 
             }

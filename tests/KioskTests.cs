@@ -242,11 +242,16 @@ public class KioskTests : IDisposable
         AxKisPosAgent.Approve = true;
         Click(Page("formFrontPage"), "btnStart");
         AddToCart(1);
+        Click(Page("formCartPage"), "btnBack");
+        AddToCart(2);
         Click(Page("formCartPage"), "btnPay");
         Pump(() => Page("formOutProductProcess").Visible);
-        Assert.Contains("거래금액 : [1004]", Log());
+        Assert.Contains("거래금액 : [3500]", Log());
+        Assert.Contains("부가세액 : [318]", Log());
         Pump(() => Page("formMainPage").Visible);
         Assert.False(Page("formOutProductProcess").Visible);
-        Assert.Contains("received OUT 3", File.ReadAllText("/tmp/vmapp-board.log"));
+        Assert.Empty(Get<List<Product>>(form1, "listCart"));
+        // 콜라(Idx 2)와 오렌지주스(Idx 3) 두 슬롯 모두
+        Pump(() => File.ReadAllText("/tmp/vmapp-board.log").Contains("received OUT 2\nreceived OUT 3\n"));
     }
 }
