@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.IO;
-using System.Net.Mime;
 using System.Windows.Forms;
 using VmApp.Model;
 using VmApp.Page;
-using VmApp.Uc;
 using VmApp.Util;
 
 namespace VmApp
