@@ -186,7 +186,7 @@ namespace VmApp
 
         private void Form1_sendCommand(string cmd)
         {
-            WsUtil.PalyWAV("click_effec01.wav");
+            WsUtil.PlayWAV("click_effec01.wav");
             if (cmd.Equals("Exit"))
             {
                 Application.Exit();
@@ -321,14 +321,14 @@ namespace VmApp
                 if (nResult.Equals("SUCCESS"))
                 {
                     //제품반출요청
-                    Form1_sendCommand("OUT_PRODCUT_PROCESS_1");
+                    Form1_sendCommand("OUT_PRODUCT_PROCESS_1");
                 }
                 else
                 {
                     Form1_sendCommand("GO_MAIN");
                 }
             }
-            else if (cmd.Equals("OUT_PRODCUT_PROCESS_1"))
+            else if (cmd.Equals("OUT_PRODUCT_PROCESS_1"))
             {
                 formFrontPage.Hide();
                 formMainPage.Hide();

@@ -16,7 +16,7 @@ namespace VmApp.Util
         }
 
         // 프로그램 폴더의 wav 재생
-        public static void PalyWAV(string file)
+        public static void PlayWAV(string file)
         {
             SoundPlayer player = new SoundPlayer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file));
             player.Load();
